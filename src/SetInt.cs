@@ -21,16 +21,14 @@ namespace ICode.Actions.Variable {
         public bool everyFrame;
 
         public override void OnEnter() {
-            // The value is read through its int conversion each time, so later changes to the
-            // source are picked up.
-            this.variable.Value = (int)this.value;
+            this.variable.Value = this.value.Value;
             if (!this.everyFrame) {
                 this.Finish();
             }
         }
 
         public override void OnUpdate() {
-            this.variable.Value = (int)this.value;
+            this.variable.Value = this.value.Value;
         }
     }
 

@@ -5,10 +5,6 @@ namespace ICode {
     /// </summary>
     public class FsmInt {
         public int Value { get; set; }
-
-        public static explicit operator int(FsmInt variable) {
-            return variable.Value;
-        }
     }
 
     /// <summary>
